@@ -45,9 +45,7 @@ internal sealed class IxvidorLogSource(LoggingFileOutput output) : IDiagnosticLo
             @"\A" + Regex.Escape(Path.GetFileNameWithoutExtension(path)) + @"[0-9]{" + timestampLength + @"}(?:_[0-9]{3,})?" + Regex.Escape(Path.GetExtension(path)) + @"\z",
             RegexOptions.CultureInvariant);
 
-        var files = Directory.EnumerateFiles(directory)
+        return Directory.EnumerateFiles(directory)
             .Where(file => pattern.IsMatch(Path.GetFileName(file)));
-
-        return files;
     }
 }
